@@ -32,8 +32,10 @@ public class UserControls_DatePicker1 : System.Web.UI.UserControl
         get
         {
             string stdDate = "";
-            if (txtDate.Value.Length > 0)
+            if (txtDate.Value.Length >= 10)
                stdDate = txtDate.Value.Substring(8, 2) + txtDate.Value.Substring(3, 2) + txtDate.Value.Substring(0, 2);
+            else if (DateTime.TryParseExact(txtDate.Value, "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime day))
+               stdDate = day.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture);
             
             return stdDate;
         }

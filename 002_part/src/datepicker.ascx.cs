@@ -44,12 +44,16 @@ public class UserControls_DatePicker : System.Web.UI.UserControl
         get 
         {
             string sDate = "";
-            if (txtDate.Value.Length > 0)
+            if (txtDate.Value.Length >= 10)
             {
                 // Assumes the box holds "dd/mm/yyyy": characters 8-9 (last two year digits), 3-4
                 // (month) and 0-1 (day) give "yymmdd", e.g. "25/12/2024" becomes "241225". Shorter
-                // non-empty text makes Substring throw.
+                // text is read as "d/M/yyyy"; text that is no such date gives "".
                 sDate = txtDate.Value.Substring(8, 2) + txtDate.Value.Substring(3, 2) + txtDate.Value.Substring(0, 2);
+            }
+            else if (DateTime.TryParseExact(txtDate.Value, "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime day))
+            {
+                sDate = day.ToString("yyMMdd", System.Globalization.CultureInfo.InvariantCulture);
             }
             return sDate;
         }
