@@ -1,7 +1,7 @@
 <%@ Page Language="C#" %>
-<%@ Register Src="~/001_part/src/DatePicker1.ascx" TagPrefix="uc" TagName="DatePicker1" %>
-<%@ Register Src="~/002_part/src/datepicker.ascx" TagPrefix="uc" TagName="DatePicker" %>
-<%@ Register Src="~/003_part/src/logout.ascx" TagPrefix="uc" TagName="Logout" %>
+<%@ Register Src="~/UserControls/DatePicker1.ascx" TagPrefix="uc" TagName="DatePicker1" %>
+<%@ Register Src="~/UserControls/datepicker.ascx" TagPrefix="uc" TagName="DatePicker" %>
+<%@ Register Src="~/UserControls/logout.ascx" TagPrefix="uc" TagName="Logout" %>
 <script runat="server">
     protected void Page_Load(object sender, EventArgs e)
     {
